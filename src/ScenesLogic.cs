@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class ScenesLogic
+{
+    public void LoadWorldMapScene()
+    {
+        Application.LoadLevel("WorldMap");
+    }
+}

@@ -1,0 +1,4 @@
+public static class The
+{
+    public static ScenesLogic scenesLogic = new ScenesLogic();
+}
