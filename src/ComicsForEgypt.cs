@@ -5,6 +5,7 @@ public class ComicsForEgypt : MonoBehaviour
     public UI2DSprite[] comiclist = new UI2DSprite[7];
     public void DisableOneByOne()
     {
+        bool panel1Shown = comiclist[1].gameObject.activeInHierarchy;
         // While panel 0 shows, a tap hides only it; later taps re-hide panel 1 so the checks below
         // advance.
         if(comiclist[0].gameObject.activeInHierarchy)
@@ -34,7 +35,7 @@ public class ComicsForEgypt : MonoBehaviour
         {
             comiclist[3].gameObject.SetActive(false);
         }
-        if (!comiclist[1].gameObject.activeInHierarchy)
+        if (!panel1Shown)
         {
             comiclist[2].gameObject.SetActive(false);
         }

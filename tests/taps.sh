@@ -1,14 +1,15 @@
 #!/bin/sh
-# Six taps hide the panels one by one, then load the world map.
+# Seven taps hide the panels one by one, then load the world map.
 cd "$(dirname "$0")/.."
 expected='.######
+..#####
 ...####
 ....###
 .....##
 ......#
 ......#
 WorldMap'
-if [ "$(printf '\n\n\n\n\n\n' | dotnet run)" = "$expected" ]; then
+if [ "$(printf '\n\n\n\n\n\n\n' | dotnet run)" = "$expected" ]; then
     echo "1 passed, 0 failed"
 else
     echo "0 passed, 1 failed"
